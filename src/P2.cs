@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class P2 : MonoBehaviour
+{
+    /// <summary>
+    /// Fires for any collider and hides T2 and shows t2.
+    /// </summary>
+    void OnTriggerEnter(Collider objeto)
+    {
+        T2.SetActive(false);
+        t2.SetActive(true);
+
+    }
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class P3 : MonoBehaviour
+{
+    /// <summary>
+    /// Fires for any collider and hides T3 and shows t3.
+    /// </summary>
+    void OnTriggerEnter(Collider objeto)
+    {
+        T3.SetActive(false);
+        t3.SetActive(true);
+
+    }
+}

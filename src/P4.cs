@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public partial class P4 : MonoBehaviour
+{
+    /// <summary>
+    /// Fires for any collider and hides T4 and shows t4.
+    /// </summary>
+    void OnTriggerEnter(Collider objeto)
+    {
+        T4.SetActive(false);
+        t4.SetActive(true);
+
+    }
+}

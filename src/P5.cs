@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public partial class P5 : MonoBehaviour
+{
+    /// <summary>
+    /// Hides T5 and every t object before showing the video.
+    /// </summary>
+    void OnTriggerEnter(Collider objeto)
+    {
+        T5.SetActive(false);
+        t5.SetActive(false);
+        t4.SetActive(false);
+        t3.SetActive(false);
+        t2.SetActive(false);
+        t1.SetActive(false);
+        Video.SetActive(true);
+
+    }
+}
