@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class Camara : MonoBehaviour
 {
+    public Transform jugador;
+    public Vector3 desplazamiento;
     private void FixedUpdate()
     {
         // Follows position only, with a fixed offset, so turning the player does not turn the

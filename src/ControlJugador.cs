@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class ControlJugador : MonoBehaviour
 {
+    Rigidbody rb;
     // Start is called before the first frame update
     void Start()
     {

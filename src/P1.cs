@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class P1 : MonoBehaviour
 {
+    public GameObject T1, t1;
     /// <summary>
     /// Any collider entering fires this, not only the player.
     /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class P2 : MonoBehaviour
 {
+    public GameObject T2, t2;
     /// <summary>
     /// Fires for any collider and hides T2 and shows t2.
     /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class P3 : MonoBehaviour
 {
+    public GameObject T3, t3;
     /// <summary>
     /// Fires for any collider and hides T3 and shows t3.
     /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class P4 : MonoBehaviour
 {
+    public GameObject T4, t4;
     /// <summary>
     /// Fires for any collider and hides T4 and shows t4.
     /// </summary>

@@ -2,6 +2,7 @@ using UnityEngine;
 
 public partial class P5 : MonoBehaviour
 {
+    public GameObject T5, t5, t4, t3, t2, t1, Video;
     /// <summary>
     /// Hides T5 and every t object before showing the video.
     /// </summary>
