@@ -34,11 +34,11 @@ public partial class ControlJugador : MonoBehaviour
         else if (Input.GetKey(KeyCode.LeftArrow))
         {
             // Turns at 90 degrees per second. The turn branches leave the velocity as it was.
-            transform.Rotate(new Vector3(0, 90, 0) * Time.deltaTime);
+            transform.Rotate(new Vector3(0, -90, 0) * Time.deltaTime);
         }
         else if (Input.GetKey(KeyCode.RightArrow))
         {
-            transform.Rotate(new Vector3(0, -90, 0) * Time.deltaTime);
+            transform.Rotate(new Vector3(0, 90, 0) * Time.deltaTime);
         }
         else
         {

@@ -12,8 +12,8 @@ public class JuegoTests
     [InlineData(KeyCode.A, -8, 0, 0)]
     [InlineData(KeyCode.S, 0, -8, 0)]
     [InlineData(KeyCode.D, 8, 0, 0)]
-    [InlineData(KeyCode.LeftArrow, 1, 1, 90)]
-    [InlineData(KeyCode.RightArrow, 1, 1, -90)]
+    [InlineData(KeyCode.LeftArrow, 1, 1, -90)]
+    [InlineData(KeyCode.RightArrow, 1, 1, 90)]
     [InlineData(null, 0, 0, 0)]
     public void Jugador_se_mueve_gira_o_para(KeyCode? tecla, float x, float z, float grados)
     {
