@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Camara : MonoBehaviour
+public class Camara : MonoBehaviour
 {
     public Transform jugador;
     public Vector3 desplazamiento;

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class ControlJugador : MonoBehaviour
+public class ControlJugador : MonoBehaviour
 {
     Rigidbody rb;
     // Start is called before the first frame update

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class P1 : MonoBehaviour
+public class P1 : MonoBehaviour
 {
     public GameObject T1, t1;
     /// <summary>

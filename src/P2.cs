@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class P2 : MonoBehaviour
+public class P2 : MonoBehaviour
 {
     public GameObject T2, t2;
     /// <summary>

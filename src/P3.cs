@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class P3 : MonoBehaviour
+public class P3 : MonoBehaviour
 {
     public GameObject T3, t3;
     /// <summary>

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class P4 : MonoBehaviour
+public class P4 : MonoBehaviour
 {
     public GameObject T4, t4;
     /// <summary>

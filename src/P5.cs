@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class P5 : MonoBehaviour
+public class P5 : MonoBehaviour
 {
     public GameObject T5, t5, t4, t3, t2, t1, Video;
     /// <summary>
